@@ -49,7 +49,7 @@ namespace Program_2
             this.CalculateBtn.TabIndex = 0;
             this.CalculateBtn.Text = "Calculate";
             this.CalculateBtn.UseVisualStyleBackColor = true;
-            this.CalculateBtn.Click += new System.EventHandler(this.button1_Click);
+            this.CalculateBtn.Click += new System.EventHandler(this.CalculateBtn_Click);
             // 
             // baseLineBtn
             // 

@@ -28,7 +28,7 @@ namespace Program_2
         /// This handler is wired to CalculateBtn.Click. The four radio buttons share one container,
         /// so at most one plan block below runs.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void CalculateBtn_Click(object sender, EventArgs e)
         {
             //these are our variables so we can use them in our if statements
             decimal tax_dollars, tax_due;
